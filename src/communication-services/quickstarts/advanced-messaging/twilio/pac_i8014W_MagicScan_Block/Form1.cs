@@ -51,7 +51,7 @@ namespace pac_i8014W_MagicScan
 
             int nPos = 0;
             // windows ce: drop the last \Form1.exe, mono:drop the last \mono.exe
-            while (!strAppPath.EndsWith(@"\"))
+            while (!strAppPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
                 nPos = strAppPath.Length - 1;
                 strAppPath = strAppPath.Remove(nPos, 1);
@@ -182,7 +182,7 @@ namespace pac_i8014W_MagicScan
         private void SaveAI()
         {
             string datastr = String.Format("{0:00}_{1:00}_{2:00}_{3:00}_{4:00}", DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
-            string fileName = GetAppPath() + "\\SampleData" + datastr + ".csv";
+            string fileName = GetAppPath() + Path.DirectorySeparatorChar + "SampleData" + datastr + ".csv";
             String sSample = String.Empty;
             
             Int32 i;
