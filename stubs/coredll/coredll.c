@@ -18,7 +18,7 @@ unsigned int GetTickCount(void)
 unsigned int GetModuleFileName(void *module, char *name, int size)
 {
     char cmdline[8192], path[PATH_MAX];
-    size_t len, n = 0;
+    size_t len, n;
     const char *arg;
     FILE *f;
 

@@ -36,9 +36,9 @@ namespace pac_i8014W_MagicScan.Tests
             return (T)typeof(Form1).GetField(name, Private).GetValue(form);
         }
 
-        object Click(string handler)
+        void Click(string handler)
         {
-            return typeof(Form1).GetMethod(handler, Private).Invoke(form, new object[] { form, EventArgs.Empty });
+            typeof(Form1).GetMethod(handler, Private).Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
         string[] Items(string listBox)
@@ -66,9 +66,9 @@ namespace pac_i8014W_MagicScan.Tests
             return shown;
         }
 
-        void Configure(string channelCount, string targetCount, string sampleRate)
+        void Configure(int channelCount, string targetCount, string sampleRate)
         {
-            Control<ComboBox>("cboChCnt").SelectedIndex = Int32.Parse(channelCount) - 1;
+            Control<ComboBox>("cboChCnt").SelectedIndex = channelCount - 1;
             Control<TextBox>("txtTargetCnt").Text = targetCount;
             Control<TextBox>("txtSampleRate").Text = sampleRate;
             Click("btnSet_Click");
@@ -82,7 +82,7 @@ namespace pac_i8014W_MagicScan.Tests
             Control<ComboBox>("cboChArr1").SelectedIndex = 3;
             Control<ComboBox>("cboType0").SelectedIndex = 1;
             Control<ComboBox>("cboType1").SelectedIndex = 4;
-            Configure("2", "4", "2000");
+            Configure(2, "4", "2000");
             Click("btnStart_Click");
         }
 
@@ -113,7 +113,7 @@ namespace pac_i8014W_MagicScan.Tests
         public void SettingListsTheConfigurationWithTheRealSampleRate()
         {
             Control<ComboBox>("cboType1").SelectedIndex = 4;
-            Configure("2", "200", "3000");
+            Configure(2, "200", "3000");
 
             string[] msg = Items("lstMsg");
             Assert.Contains("Scan channel count = 2", msg);
@@ -138,7 +138,7 @@ namespace pac_i8014W_MagicScan.Tests
             Assert.True(ClosingMessageBoxes(() => Click("btnStart_Click")));
             Assert.Empty(Items("lstData"));
 
-            Configure("1", "100", "300000");
+            Configure(1, "100", "300000");
             Assert.True(ClosingMessageBoxes(() => Click("btnStart_Click")));
             Assert.Equal("0", Control<TextBox>("txtDataCnt").Text);
             Assert.Empty(Items("lstData"));
