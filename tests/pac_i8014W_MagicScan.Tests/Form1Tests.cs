@@ -151,7 +151,7 @@ namespace pac_i8014W_MagicScan.Tests
             string folder = (string)typeof(Form1).GetMethod("GetAppPath", Private).Invoke(form, null);
             string[] before = Directory.GetFiles(folder, "SampleData*.csv");
 
-            Click("btnStop_Click");
+            Click("btnSave_Click");
 
             string csv = Directory.GetFiles(folder, "SampleData*.csv").Except(before).Single();
             try

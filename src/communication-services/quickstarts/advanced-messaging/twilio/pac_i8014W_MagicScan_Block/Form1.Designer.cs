@@ -74,7 +74,7 @@ namespace pac_i8014W_MagicScan
             this.cboType0 = new System.Windows.Forms.ComboBox();
             this.tbScan = new System.Windows.Forms.TabPage();
             this.label10 = new System.Windows.Forms.Label();
-            this.btnStop = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.Button();
             this.label11 = new System.Windows.Forms.Label();
             this.txtDataCnt = new System.Windows.Forms.TextBox();
             this.lbtotal = new System.Windows.Forms.Label();
@@ -599,7 +599,7 @@ namespace pac_i8014W_MagicScan
             // tbScan
             // 
             this.tbScan.Controls.Add(this.label10);
-            this.tbScan.Controls.Add(this.btnStop);
+            this.tbScan.Controls.Add(this.btnSave);
             this.tbScan.Controls.Add(this.label11);
             this.tbScan.Controls.Add(this.txtDataCnt);
             this.tbScan.Controls.Add(this.lbtotal);
@@ -621,15 +621,15 @@ namespace pac_i8014W_MagicScan
             this.label10.Size = new System.Drawing.Size(65, 18);
             this.label10.Text = "Samples";
             // 
-            // btnStop
+            // btnSave
             // 
-            this.btnStop.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
-            this.btnStop.Location = new System.Drawing.Point(0, 37);
-            this.btnStop.Name = "btnStop";
-            this.btnStop.Size = new System.Drawing.Size(148, 24);
-            this.btnStop.TabIndex = 573;
-            this.btnStop.Text = "Save Data to file";
-            this.btnStop.Click += new System.EventHandler(this.btnStop_Click);
+            this.btnSave.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
+            this.btnSave.Location = new System.Drawing.Point(0, 37);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(148, 24);
+            this.btnSave.TabIndex = 573;
+            this.btnSave.Text = "Save Data to file";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // label11
             // 
@@ -765,7 +765,7 @@ namespace pac_i8014W_MagicScan
         private System.Windows.Forms.ComboBox cboType0;
         private System.Windows.Forms.ListBox lstData;
         private System.Windows.Forms.ListBox lstMsg;
-        private System.Windows.Forms.Button btnStop;
+        private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.Button btnStart;
         private System.Windows.Forms.Label label8;

@@ -265,7 +265,7 @@ namespace pac_i8014W_MagicScan
 
 		}
 
-        private void btnStop_Click(object sender, System.EventArgs e)
+        private void btnSave_Click(object sender, System.EventArgs e)
         {
             
             SaveAI();
