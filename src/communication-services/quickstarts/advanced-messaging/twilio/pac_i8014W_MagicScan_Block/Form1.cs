@@ -49,12 +49,10 @@ namespace pac_i8014W_MagicScan
             else
                 return String.Empty;
 
-            int nPos = 0;
             // windows ce: drop the last \Form1.exe, mono:drop the last \mono.exe
             while (!strAppPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                nPos = strAppPath.Length - 1;
-                strAppPath = strAppPath.Remove(nPos, 1);
+                strAppPath = strAppPath.Remove(strAppPath.Length - 1, 1);
             }
                 
             return strAppPath;
@@ -108,7 +106,7 @@ namespace pac_i8014W_MagicScan
             {
                 slotIndex = (Int16)cboSlot.SelectedIndex;
                 jumper = pac8014WNet.pac8014W.SingleEndJumper(slotIndex);
-                lbJumper.Text = jumperStr[(Int16)jumper];
+                lbJumper.Text = jumperStr[jumper];
                 return true;
             }
             else
@@ -152,7 +150,7 @@ namespace pac_i8014W_MagicScan
             }
             if (readCnt > 0)
             {
-                totalScanned = (Int32)readCnt;
+                totalScanned = readCnt;
                 T2 = GetTickCount() - T1;
                 pac8014WNet.pac8014W.StopMagicScan(slotIndex);
             }
@@ -172,7 +170,7 @@ namespace pac_i8014W_MagicScan
             for (i = 0; i < totalScanned; i++)
             {
                 pac8014WNet.pac8014W.CalibrateData(slotIndex, gainArr[i % scanChCount], hexData[i], ref fAI);
-                lstData.Items.Add(String.Format("[{0}]CH[{1}]= {2}", (Int32)i, (Int32)chArr[i % scanChCount], fAI));
+                lstData.Items.Add(String.Format("[{0}]CH[{1}]= {2}", i, chArr[i % scanChCount], fAI));
 
             }
 
@@ -246,7 +244,7 @@ namespace pac_i8014W_MagicScan
 			{
 			    lstMsg.Items.Add(String.Format(" CH[{0}]  Gain[{1}] ( {2} )", chArr[i], gainArr[i], GainStr[gainArr[i]]));
 			}
-			lstMsg.Items.Add(String.Format("Scan Mode = {0} ( {1} )", scanMode, ModeStr[(Int32)(scanMode - 1)]));
+			lstMsg.Items.Add(String.Format("Scan Mode = {0} ( {1} )", scanMode, ModeStr[scanMode - 1]));
 			lstMsg.Items.Add(String.Format("Trigger Source = {0} ( {1} )", triggerSource, SourceStr[triggerSource]));
 			if (triggerSource == 2)
 			{
